@@ -1,0 +1,75 @@
+namespace WindowsApplication1
+{
+    using Microsoft.VisualBasic;
+    using Microsoft.VisualBasic.CompilerServices;
+    using My;
+    using System;
+    using System.Drawing;
+    using System.IO.Ports;
+    using System.Runtime.InteropServices;
+    using System.Windows.Forms;
+
+
+    public partial class Form1 : Form
+    {
+        [DllImport("gdi32", CharSet = CharSet.Ansi, EntryPoint = "GetPixel",
+            ExactSpelling = true,
+            SetLastError = true)]
+        private static extern int GetPixel(int hdc, int x, int y);
+        [DllImport("user32", CharSet = CharSet.Ansi, EntryPoint = "GetWindowDC",
+            ExactSpelling = true,
+            SetLastError = true)]
+        private static extern int GetWindowDC(int hwnd);
+        private string x;
+        private SerialPort com11;
+
+        public Form1()
+        {
+            Load += new EventHandler(Form1_Load);
+            // COM11 is opened before the controls exist. If it cannot be opened, the exception
+            // stops the form from being constructed.
+            this.com11 = MyProject.Computer.Ports.OpenSerialPort("COM11");
+            InitializeComponent();
+        }
+        
+        private void PictureBox1_Click_1(object sender, EventArgs e)
+        {
+            int g;
+            int windowDC = GetWindowDC(0);
+            g = GetPixel(windowDC, MousePosition.X, MousePosition.Y);
+            // GetPixel packs the colour as 0x00BBGGRR. Its low byte is passed to FromArgb as red
+            // and its high byte as blue, so the displayed colour keeps the screen's channel order.
+            // On a greyscale pixel all three bytes are equal.
+            int blue = g % 0x100;
+            int green = (g / 0x100) % 0x100;
+            int red = (g / 0x100) / 0x100;
+            this.PictureBox1.BackColor = Color.FromArgb(blue, green, red);
+            // The byte 0–255 becomes a level of 0–100 by truncation. For example, 255 gives 100,
+            // 128 gives 50 and 2 gives 0.
+            this.Button1.Text = Conversions.ToString(Conversion.Int(blue / 2.55));
+            // The level is zero-padded to three digits, so 42 becomes "042" and 5 becomes "005".
+            // The three branches together cover every level from 0 to 100.
+            if ((Conversions.ToDouble(this.Button1.Text) < 100.0) & (Conversions.ToDouble(this.Button1.Text) > 9.0))
+            {
+                this.x = "0" + this.Button1.Text;
+            }
+            if (Conversions.ToDouble(this.Button1.Text) < 10.0)
+            {
+                this.x = "00" + this.Button1.Text;
+            }
+            if (Conversions.ToDouble(this.Button1.Text) == 100.0)
+            {
+                this.x = "100";
+            }
+            this.com11.WriteLine("D1" + this.x);
+        }
+    
+        private void Form1_Load(object sender, EventArgs e)
+        {
+        }
+    
+    }
+
+   
+
+}

@@ -1,0 +1,60 @@
+#pragma warning disable 1591
+
+namespace WindowsApplication1.My {
+    using System;
+    using Microsoft.VisualBasic;
+    
+    
+    internal sealed partial class MyProject {
+        
+        [global::Microsoft.VisualBasic.MyGroupCollectionAttribute("System.Web.Services.Protocols.SoapHttpClientProtocol", "Create__Instance__", "Dispose__Instance__", "")]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        internal sealed partial class MyWebServices {
+            
+            [global::System.Diagnostics.DebuggerHiddenAttribute()]
+            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public override bool Equals(object o) {
+                return base.Equals(o);
+            }
+            
+            [global::System.Diagnostics.DebuggerHiddenAttribute()]
+            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public override int GetHashCode() {
+                return base.GetHashCode();
+            }
+            
+            [global::System.Diagnostics.DebuggerHiddenAttribute()]
+            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+            internal new global::System.Type GetType() {
+                return typeof(global::WindowsApplication1.My.MyProject.MyWebServices);
+            }
+            
+            [global::System.Diagnostics.DebuggerHiddenAttribute()]
+            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public override string ToString() {
+                return base.ToString();
+            }
+            
+            [global::System.Diagnostics.DebuggerHiddenAttribute()]
+            private static T Create__Instance__<T>(T instance)
+                        where T : new() {
+                if ((instance == null)) {
+                    return new T();
+                }
+                else {
+                    return instance;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerHiddenAttribute()]
+            private void Dispose__Instance__<T>(ref T instance) {
+                instance = default(T);
+            }
+            
+            [global::System.Diagnostics.DebuggerHiddenAttribute()]
+            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public MyWebServices() {
+            }
+        }
+    }
+}
