@@ -192,6 +192,20 @@ namespace WindowsApplication1 {
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public static System.Collections.IEnumerable RemoveNamespaceAttributes(string[] inScopePrefixes, System.Xml.Linq.XNamespace[] inScopeNs, System.Collections.Generic.List<System.Xml.Linq.XAttribute> attributes, System.Collections.IEnumerable obj) {
+            // A null sequence comes back as it is. The items are processed as the result is read.
+            if ((obj != null)) {
+                RemoveNamespaceAttributesClosure closure = new RemoveNamespaceAttributesClosure(inScopePrefixes, inScopeNs, attributes);
+                System.Collections.Generic.IEnumerable<System.Xml.Linq.XElement> elems = (obj as System.Collections.Generic.IEnumerable<System.Xml.Linq.XElement>);
+                if ((elems != null)) {
+                    return System.Linq.Enumerable.Select(elems, new System.Func<System.Xml.Linq.XElement, System.Xml.Linq.XElement>(closure.ProcessXElement));
+                }
+                return System.Linq.Enumerable.Select(System.Linq.Enumerable.Cast<object>(obj), new System.Func<object, object>(closure.ProcessObject));
+            }
+            return obj;
+        }
+        
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private sealed class RemoveNamespaceAttributesClosure {
             
