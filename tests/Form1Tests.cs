@@ -54,9 +54,9 @@ namespace WindowsApplication1.Tests
         {
             using (Process device = StartCom11())
             {
-                Form1 form = MyProject.Forms.Form1;
                 try
                 {
+                    Form1 form = MyProject.Forms.Form1;
                     form.Show();
                     form.PictureBox1.Image = null;
                     foreach (var (grey, level, line) in new[] { (255, "100", "D1100"), (107, "41", "D1041"), (20, "7", "D1007") })
