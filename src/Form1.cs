@@ -20,6 +20,10 @@ namespace WindowsApplication1
             ExactSpelling = true,
             SetLastError = true)]
         private static extern int GetWindowDC(int hwnd);
+        [DllImport("user32", CharSet = CharSet.Ansi, EntryPoint = "ReleaseDC",
+            ExactSpelling = true,
+            SetLastError = true)]
+        private static extern int ReleaseDC(int hwnd, int hdc);
         private string x;
         private SerialPort com11;
 
@@ -30,6 +34,7 @@ namespace WindowsApplication1
             // stops the form from being constructed.
             this.com11 = MyProject.Computer.Ports.OpenSerialPort("COM11");
             InitializeComponent();
+            this.components.Add(this.com11);
         }
         
         private void PictureBox1_Click_1(object sender, EventArgs e)
@@ -37,6 +42,7 @@ namespace WindowsApplication1
             int g;
             int windowDC = GetWindowDC(0);
             g = GetPixel(windowDC, MousePosition.X, MousePosition.Y);
+            ReleaseDC(0, windowDC);
             // GetPixel packs the colour as 0x00BBGGRR. Its low byte is passed to FromArgb as red
             // and its high byte as blue, so the displayed colour keeps the screen's channel order.
             // On a greyscale pixel all three bytes are equal.

@@ -1,28 +1,52 @@
-/* Stand-in for the Windows screen calls that Form1 declares, GetWindowDC (user32)
- * and GetPixel (gdi32), mapped to this library by the dllmap in src/App.config.
- * It reads the real pixels of the X screen: GetWindowDC gives a handle for the
- * whole screen, GetPixel the colour at (x, y) packed as 0x00BBGGRR. */
+/* Stand-in for the Windows screen calls that Form1 declares, GetWindowDC and
+ * ReleaseDC (user32) and GetPixel (gdi32), mapped to this library by the dllmap
+ * in src/App.config. It reads the real pixels of the X screen: each GetWindowDC
+ * opens a connection to the X display and hands out its number as the handle of
+ * a device context for the whole screen, until ReleaseDC closes it. GetPixel
+ * gives the colour at (x, y) packed as 0x00BBGGRR. */
+#include <sys/select.h>
 #include <X11/Xlib.h>
 #include <X11/Xutil.h>
 
-static Display *display;
+static Display *contexts[FD_SETSIZE];
 
 int GetWindowDC(int hwnd)
 {
+    Display *display = XOpenDisplay(NULL);
+    int hdc;
+
     (void)hwnd;
     if (!display)
-        display = XOpenDisplay(NULL);
-    return display ? 1 : 0;
+        return 0;
+    hdc = ConnectionNumber(display);
+    if (hdc <= 0 || hdc >= FD_SETSIZE) {
+        XCloseDisplay(display);
+        return 0;
+    }
+    contexts[hdc] = display;
+    return hdc;
+}
+
+int ReleaseDC(int hwnd, int hdc)
+{
+    (void)hwnd;
+    if (hdc <= 0 || hdc >= FD_SETSIZE || !contexts[hdc])
+        return 0;
+    XCloseDisplay(contexts[hdc]);
+    contexts[hdc] = NULL;
+    return 1;
 }
 
 int GetPixel(int hdc, int x, int y)
 {
+    Display *display;
     int screen;
     XImage *image;
     XColor color;
 
-    if (!hdc || !display)
+    if (hdc <= 0 || hdc >= FD_SETSIZE || !contexts[hdc])
         return -1;
+    display = contexts[hdc];
     screen = DefaultScreen(display);
     if (x < 0 || y < 0 || x >= DisplayWidth(display, screen) || y >= DisplayHeight(display, screen))
         return -1;

@@ -25,6 +25,16 @@ namespace WindowsApplication1.Tests
             return device;
         }
 
+        // Disposes the form, which closes COM11: com11.sh ends when it sees that, else it is killed.
+        private static void CloseForm(Process device)
+        {
+            MyProject.Forms.Form1 = null;
+            if (!device.WaitForExit(1000))
+            {
+                device.Kill();
+            }
+        }
+
         [Fact]
         public void MainFormShowsTheGreyscaleStripAndNeedsCom11()
         {
@@ -43,8 +53,7 @@ namespace WindowsApplication1.Tests
                 }
                 finally
                 {
-                    MyProject.Forms.Form1 = null;
-                    device.Kill();
+                    CloseForm(device);
                 }
             }
         }
@@ -59,6 +68,7 @@ namespace WindowsApplication1.Tests
                     Form1 form = MyProject.Forms.Form1;
                     form.Show();
                     form.PictureBox1.Image = null;
+                    int handles = -1;
                     foreach (var (grey, level, line) in new[] { (255, "100", "D1100"), (107, "41", "D1041"), (20, "7", "D1007") })
                     {
                         form.PictureBox1.BackColor = Color.FromArgb(grey, grey, grey);
@@ -70,6 +80,13 @@ namespace WindowsApplication1.Tests
                         typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
                             .Invoke(form.PictureBox1, new object[] { EventArgs.Empty });
                         Assert.Equal(level, form.Button1.Text);
+                        // Each click gives back the screen's device context (an X connection here).
+                        int open = Directory.GetFileSystemEntries("/proc/self/fd").Length;
+                        if (handles < 0)
+                        {
+                            handles = open;
+                        }
+                        Assert.Equal(handles, open);
                         Assert.Equal(Color.FromArgb(grey, grey, grey).ToArgb(), form.PictureBox1.BackColor.ToArgb());
                         var read = device.StandardOutput.ReadLineAsync();
                         Assert.True(read.Wait(5000));
@@ -78,8 +95,7 @@ namespace WindowsApplication1.Tests
                 }
                 finally
                 {
-                    MyProject.Forms.Form1 = null;
-                    device.Kill();
+                    CloseForm(device);
                 }
             }
         }
