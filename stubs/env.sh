@@ -1,7 +1,8 @@
 #!/usr/bin/env bash
 # Runs CMD... with the native stand-ins in place: builds them here when they are
 # not built yet, preloads libmodemlines.so (modem lines for the COM11 stand-in)
-# and puts stubs/ on the library path for libwinscreen.so (GetWindowDC, GetPixel).
+# and puts stubs/ on the library path for libwinscreen.so (GetWindowDC,
+# ReleaseDC, GetPixel).
 set -e
 stubs="$(cd "$(dirname "${BASH_SOURCE[0]}")" && pwd)"
 [ "$stubs/libmodemlines.so" -nt "$stubs/modemlines.c" ] ||

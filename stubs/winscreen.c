@@ -10,6 +10,12 @@
 
 static Display *contexts[FD_SETSIZE];
 
+/* The display behind a handle that GetWindowDC gave out, or NULL. */
+static Display *context(int hdc)
+{
+    return hdc > 0 && hdc < FD_SETSIZE ? contexts[hdc] : NULL;
+}
+
 int GetWindowDC(int hwnd)
 {
     Display *display = XOpenDisplay(NULL);
@@ -29,24 +35,25 @@ int GetWindowDC(int hwnd)
 
 int ReleaseDC(int hwnd, int hdc)
 {
+    Display *display = context(hdc);
+
     (void)hwnd;
-    if (hdc <= 0 || hdc >= FD_SETSIZE || !contexts[hdc])
+    if (!display)
         return 0;
-    XCloseDisplay(contexts[hdc]);
+    XCloseDisplay(display);
     contexts[hdc] = NULL;
     return 1;
 }
 
 int GetPixel(int hdc, int x, int y)
 {
-    Display *display;
+    Display *display = context(hdc);
     int screen;
     XImage *image;
     XColor color;
 
-    if (hdc <= 0 || hdc >= FD_SETSIZE || !contexts[hdc])
+    if (!display)
         return -1;
-    display = contexts[hdc];
     screen = DefaultScreen(display);
     if (x < 0 || y < 0 || x >= DisplayWidth(display, screen) || y >= DisplayHeight(display, screen))
         return -1;
