@@ -24,7 +24,7 @@ namespace WindowsApplication1
             ExactSpelling = true,
             SetLastError = true)]
         private static extern int ReleaseDC(int hwnd, int hdc);
-        private string x;
+        private string paddedLevel;
         private SerialPort com11;
 
         public Form1()
@@ -39,35 +39,33 @@ namespace WindowsApplication1
         
         private void PictureBox1_Click_1(object sender, EventArgs e)
         {
-            int g;
             int windowDC = GetWindowDC(0);
-            g = GetPixel(windowDC, MousePosition.X, MousePosition.Y);
+            int pixel = GetPixel(windowDC, MousePosition.X, MousePosition.Y);
             ReleaseDC(0, windowDC);
-            // GetPixel packs the colour as 0x00BBGGRR. Its low byte is passed to FromArgb as red
-            // and its high byte as blue, so the displayed colour keeps the screen's channel order.
+            // GetPixel packs the colour as 0x00BBGGRR: red is the low byte and blue the high byte.
             // On a greyscale pixel all three bytes are equal.
-            int blue = g % 0x100;
-            int green = (g / 0x100) % 0x100;
-            int red = (g / 0x100) / 0x100;
-            this.PictureBox1.BackColor = Color.FromArgb(blue, green, red);
+            int red = pixel % 0x100;
+            int green = (pixel / 0x100) % 0x100;
+            int blue = (pixel / 0x100) / 0x100;
+            this.PictureBox1.BackColor = Color.FromArgb(red, green, blue);
             // The byte 0–255 becomes a level of 0–100 by truncation. For example, 255 gives 100,
             // 128 gives 50 and 2 gives 0.
-            this.Button1.Text = Conversions.ToString(Conversion.Int(blue / 2.55));
+            this.Button1.Text = Conversions.ToString(Conversion.Int(red / 2.55));
             // The level is zero-padded to three digits, so 42 becomes "042" and 5 becomes "005".
             // The three branches together cover every level from 0 to 100.
             if ((Conversions.ToDouble(this.Button1.Text) < 100.0) & (Conversions.ToDouble(this.Button1.Text) > 9.0))
             {
-                this.x = "0" + this.Button1.Text;
+                this.paddedLevel = "0" + this.Button1.Text;
             }
             if (Conversions.ToDouble(this.Button1.Text) < 10.0)
             {
-                this.x = "00" + this.Button1.Text;
+                this.paddedLevel = "00" + this.Button1.Text;
             }
             if (Conversions.ToDouble(this.Button1.Text) == 100.0)
             {
-                this.x = "100";
+                this.paddedLevel = "100";
             }
-            this.com11.WriteLine("D1" + this.x);
+            this.com11.WriteLine("D1" + this.paddedLevel);
         }
     
         private void Form1_Load(object sender, EventArgs e)
