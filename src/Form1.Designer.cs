@@ -84,13 +84,13 @@ namespace WindowsApplication1 {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set {
-                global::System.EventHandler value2 = new global::System.EventHandler(this.PictureBox1_Click_1);
+                global::System.EventHandler handler = new global::System.EventHandler(this.PictureBox1_Click_1);
                 if ((this._PictureBox1 != null)) {
-                    this._PictureBox1.Click -= value2;
+                    this._PictureBox1.Click -= handler;
                 }
                 this._PictureBox1 = value;
                 if ((this._PictureBox1 != null)) {
-                    this._PictureBox1.Click += value2;
+                    this._PictureBox1.Click += handler;
                 }
             }
         }
