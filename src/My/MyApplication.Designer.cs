@@ -11,13 +11,10 @@ namespace WindowsApplication1.My {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private static void __ENCAddToList(object value) {
             checked {
-                global::System.Collections.Generic.List<global::System.WeakReference> list = __ENCList;
-                lock (list) {
+                lock (__ENCList) {
                     if ((__ENCList.Count == __ENCList.Capacity)) {
                         int index = 0;
-                        int num = (__ENCList.Count - 1);
-                        int i = 0;
-                        for (; (i <= num); i = (i + 1)) {
+                        for (int i = 0; (i < __ENCList.Count); i = (i + 1)) {
                             global::System.WeakReference wr = __ENCList[i];
                             if (wr.IsAlive) {
                                 if ((i != index)) {

@@ -42,7 +42,7 @@ namespace WindowsApplication1.My {
                             || Instance.IsDisposed)) {
                     if ((m_FormBeingCreated != null)) {
                         if (m_FormBeingCreated.ContainsKey(typeof(T))) {
-                            throw new global::System.InvalidOperationException(global::Microsoft.VisualBasic.CompilerServices.Utils.GetResourceString("WinForms_RecursiveFormCreate", new string[0]));
+                            throw new global::System.InvalidOperationException(global::Microsoft.VisualBasic.CompilerServices.Utils.GetResourceString("WinForms_RecursiveFormCreate"));
                         }
                     }
                     else {
@@ -54,8 +54,7 @@ namespace WindowsApplication1.My {
                     }
                     catch (global::System.Reflection.TargetInvocationException ex) when (SetProjectError(ex) && ex.InnerException != null)
                     {
-                        string resourceString = global::Microsoft.VisualBasic.CompilerServices.Utils.GetResourceString("WinForms_SeeInnerException", new string[1] { ex.InnerException.Message });
-                        throw new global::System.InvalidOperationException(resourceString, ex.InnerException);
+                        throw new global::System.InvalidOperationException(global::Microsoft.VisualBasic.CompilerServices.Utils.GetResourceString("WinForms_SeeInnerException", ex.InnerException.Message), ex.InnerException);
                     }
                     finally {
                         m_FormBeingCreated.Remove(typeof(T));
