@@ -107,7 +107,7 @@ namespace WindowsApplication1 {
             if ((e != null)) {
                 // Walks this element's own attributes only. Child elements are not visited here.
                 System.Xml.Linq.XAttribute attr = e.FirstAttribute;
-                for (; (attr != null); ) {
+                while ((attr != null)) {
                     // We need to have the next attribute prior to moving
                     // it to a different element.
                     System.Xml.Linq.XAttribute next = attr.NextAttribute;
@@ -125,9 +125,7 @@ namespace WindowsApplication1 {
                                         && (inScopeNs != null))) {
                                 // inScopePrefixes and inScopeNs are read pairwise by index, so
                                 // they must have equal length.
-                                int prefixCount = (inScopePrefixes.Length - 1);
-                                int i = 0;
-                                for (; (i <= prefixCount); i = (i + 1)) {
+                                for (int i = 0; (i < inScopePrefixes.Length); i = (i + 1)) {
                                     string prefix = inScopePrefixes[i];
                                     System.Xml.Linq.XNamespace namespaceInScope = inScopeNs[i];
                                     // The first in-scope match on the prefix decides. An identical
@@ -150,9 +148,7 @@ namespace WindowsApplication1 {
                             if ((attr != null)) {
                                 // Now, check against local xmlns attribute declarations
                                 if ((attributes != null)) {
-                                    int attribCount = (attributes.Count - 1);
-                                    int j = 0;
-                                    for (; (j <= attribCount); j = (j + 1)) {
+                                    for (int j = 0; (j < attributes.Count); j = (j + 1)) {
                                         System.Xml.Linq.XAttribute attrib = attributes[j];
                                         string attributePrefix = attrib.Name.LocalName;
                                         System.Xml.Linq.XNamespace attributeDeclaredNamespace = attrib.Annotation<System.Xml.Linq.XNamespace>();
